@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Net;
 using System.IO;
+using System.Configuration;
 
 namespace WearStoreInstaller
 {
@@ -56,7 +57,7 @@ namespace WearStoreInstaller
                     MessageBox.Show(Strings[6]);
                     break;
                 case 1:
-                    downloadFile("https://wearstore-downloads.example/wearstore/store.apk");
+                    downloadFile(ConfigurationManager.AppSettings["StoreUrl"]);
                     adbclient.Install(Directory.GetCurrentDirectory() + "/store.apk");
                     MessageBox.Show(Strings[7]);
                     break;
