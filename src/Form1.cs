@@ -42,29 +42,41 @@ namespace WearStoreInstaller
         }
         public void downloadFile(string URI)
         {
-            WebClient client = new WebClient();
-            client.Headers.Add("User-Agent", "Mozilla/5.0 (Windows NT 6.1; Win64; x64) AppleWebKit/537.36 (KHTML, like Gecko) Chrome/46.0.2490.33 Safari/537.36");
-            client.DownloadFile(URI, "store.apk");
+            using (WebClient client = new WebClient())
+            {
+                client.Headers.Add("User-Agent", "Mozilla/5.0 (Windows NT 6.1; Win64; x64) AppleWebKit/537.36 (KHTML, like Gecko) Chrome/46.0.2490.33 Safari/537.36");
+                client.DownloadFile(URI, "store.apk");
+            }
         }
 
         private void button1_Click(object sender, EventArgs e)
         {
             button1.Enabled = false;
-            var length = adbclient.Devices().Count;
-            switch (length)
+            try
             {
-                case 0:
-                    MessageBox.Show(Strings[6]);
-                    break;
-                case 1:
-                    downloadFile(ConfigurationManager.AppSettings["StoreUrl"]);
-                    adbclient.Install(Directory.GetCurrentDirectory() + "/store.apk");
-                    MessageBox.Show(Strings[7]);
-                    break;
+                var length = adbclient.Devices().Count;
+                switch (length)
+                {
+                    case 0:
+                        MessageBox.Show(Strings[6]);
+                        button1.Enabled = true;
+                        break;
+                    case 1:
+                        downloadFile(ConfigurationManager.AppSettings["StoreUrl"]);
+                        adbclient.Install(Directory.GetCurrentDirectory() + "/store.apk");
+                        MessageBox.Show(Strings[7]);
+                        break;
 
-                default:
-                    MessageBox.Show(Strings[8]);
-                    break;
+                    default:
+                        MessageBox.Show(Strings[8]);
+                        button1.Enabled = true;
+                        break;
+                }
+            }
+            catch
+            {
+                button1.Enabled = true;
+                throw;
             }
         }
     }

@@ -29,7 +29,7 @@ namespace WearStoreInstaller
             }
         }
 
-        static void ClickInstall(params string[] watches)
+        static bool ClickInstall(params string[] watches)
         {
             foreach (var watch in watches)
             {
@@ -48,6 +48,7 @@ namespace WearStoreInstaller
                 timer.Start();
                 typeof(Form1).GetMethod("button1_Click", BindingFlags.NonPublic | BindingFlags.Instance)
                     .Invoke(form, new object[] { null, EventArgs.Empty });
+                return form.Controls.OfType<Button>().Single().Enabled;
             }
         }
 
@@ -72,7 +73,7 @@ namespace WearStoreInstaller
         {
             foreach (var watches in new[] { new string[0], new[] { "watch1", "watch2" } })
             {
-                ClickInstall(watches);
+                Assert.True(ClickInstall(watches));
                 Assert.False(File.Exists("store.apk"));
                 Assert.Empty(Directory.GetFiles("adb/devices", "store.apk", SearchOption.AllDirectories));
             }
