@@ -12,10 +12,7 @@ namespace WearStoreInstaller
         ADBClient adbclient;
         public Form1()
         {
-            var culture = System.Globalization.CultureInfo.InstalledUICulture;
-            string language = culture.Name;
-
-            if (language== "it-IT")
+            if (System.Globalization.CultureInfo.InstalledUICulture.Name == "it-IT")
             {
                 this.Strings = texts.IT;
             }
@@ -54,8 +51,7 @@ namespace WearStoreInstaller
             button1.Enabled = false;
             try
             {
-                var length = adbclient.Devices().Count;
-                switch (length)
+                switch (adbclient.Devices().Count)
                 {
                     case 0:
                         MessageBox.Show(Strings[6]);
